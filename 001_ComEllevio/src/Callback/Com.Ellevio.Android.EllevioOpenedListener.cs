@@ -4,6 +4,14 @@ using System;
 using Java.Interop;
 
 namespace Com.Ellevio.Callback {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ellevio.callback']/interface[@name='EllevioOpenedListener']"
+	[Register ("com/ellevio/callback/EllevioOpenedListener", "", "Com.Ellevio.Callback.IEllevioOpenedListenerInvoker")]
+	public partial interface IEllevioOpenedListener : IJavaObject, IJavaPeerable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ellevio.callback']/interface[@name='EllevioOpenedListener']/method[@name='onEllevioOpened' and count(parameter)=0]"
+		[Register ("onEllevioOpened", "()V", "GetOnEllevioOpenedHandler:Com.Ellevio.Callback.IEllevioOpenedListenerInvoker, Com.Ellevio")]
+		void OnEllevioOpened ();
+	}
+
 	/// <summary>
 	/// Wraps a Java object that implements the listener interface, so .NET code can call its
 	/// onEllevioOpened method through JNI.

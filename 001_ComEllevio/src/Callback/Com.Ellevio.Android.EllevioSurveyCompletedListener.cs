@@ -4,6 +4,14 @@ using System;
 using Java.Interop;
 
 namespace Com.Ellevio.Callback {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ellevio.callback']/interface[@name='EllevioSurveyCompletedListener']"
+	[Register ("com/ellevio/callback/EllevioSurveyCompletedListener", "", "Com.Ellevio.Callback.IEllevioSurveyCompletedListenerInvoker")]
+	public partial interface IEllevioSurveyCompletedListener : IJavaObject, IJavaPeerable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ellevio.callback']/interface[@name='EllevioSurveyCompletedListener']/method[@name='onEllevioSurveyCompleted' and count(parameter)=1 and parameter[1][@type='com.ellevio.callback.SurveyInfo']]"
+		[Register ("onEllevioSurveyCompleted", "(Lcom/ellevio/callback/SurveyInfo;)V", "GetOnEllevioSurveyCompleted_Lcom_ellevio_callback_SurveyInfo_Handler:Com.Ellevio.Callback.IEllevioSurveyCompletedListenerInvoker, Com.Ellevio")]
+		void OnEllevioSurveyCompleted (global::Com.Ellevio.Callback.SurveyInfo surveyInfo);
+	}
+
 	/// <summary>
 	/// Lets .NET call onEllevioSurveyCompleted on a Java listener object. The SurveyInfo travels
 	/// as a JNI object reference.

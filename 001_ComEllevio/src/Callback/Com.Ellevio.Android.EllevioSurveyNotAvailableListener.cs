@@ -4,6 +4,14 @@ using System;
 using Java.Interop;
 
 namespace Com.Ellevio.Callback {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ellevio.callback']/interface[@name='EllevioSurveyNotAvailableListener']"
+	[Register ("com/ellevio/callback/EllevioSurveyNotAvailableListener", "", "Com.Ellevio.Callback.IEllevioSurveyNotAvailableListenerInvoker")]
+	public partial interface IEllevioSurveyNotAvailableListener : IJavaObject, IJavaPeerable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ellevio.callback']/interface[@name='EllevioSurveyNotAvailableListener']/method[@name='onEllevioSurveyNotAvailable' and count(parameter)=0]"
+		[Register ("onEllevioSurveyNotAvailable", "()V", "GetOnEllevioSurveyNotAvailableHandler:Com.Ellevio.Callback.IEllevioSurveyNotAvailableListenerInvoker, Com.Ellevio")]
+		void OnEllevioSurveyNotAvailable ();
+	}
+
 	/// <summary>
 	/// Lets .NET call onEllevioSurveyNotAvailable on a Java object that implements this listener.
 	/// </summary>

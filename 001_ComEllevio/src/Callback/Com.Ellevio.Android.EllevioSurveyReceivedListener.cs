@@ -4,6 +4,14 @@ using System;
 using Java.Interop;
 
 namespace Com.Ellevio.Callback {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ellevio.callback']/interface[@name='EllevioSurveyReceivedListener']"
+	[Register ("com/ellevio/callback/EllevioSurveyReceivedListener", "", "Com.Ellevio.Callback.IEllevioSurveyReceivedListenerInvoker")]
+	public partial interface IEllevioSurveyReceivedListener : IJavaObject, IJavaPeerable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ellevio.callback']/interface[@name='EllevioSurveyReceivedListener']/method[@name='onEllevioSurveyReceived' and count(parameter)=1 and parameter[1][@type='com.ellevio.callback.SurveyInfo']]"
+		[Register ("onEllevioSurveyReceived", "(Lcom/ellevio/callback/SurveyInfo;)V", "GetOnEllevioSurveyReceived_Lcom_ellevio_callback_SurveyInfo_Handler:Com.Ellevio.Callback.IEllevioSurveyReceivedListenerInvoker, Com.Ellevio")]
+		void OnEllevioSurveyReceived (global::Com.Ellevio.Callback.SurveyInfo surveyInfo);
+	}
+
 	/// <summary>
 	/// Lets .NET call onEllevioSurveyReceived on a Java listener, passing the SurveyInfo as a JNI
 	/// object reference.

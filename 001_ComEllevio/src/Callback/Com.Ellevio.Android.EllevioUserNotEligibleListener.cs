@@ -4,6 +4,14 @@ using System;
 using Java.Interop;
 
 namespace Com.Ellevio.Callback {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.ellevio.callback']/interface[@name='EllevioUserNotEligibleListener']"
+	[Register ("com/ellevio/callback/EllevioUserNotEligibleListener", "", "Com.Ellevio.Callback.IEllevioUserNotEligibleListenerInvoker")]
+	public partial interface IEllevioUserNotEligibleListener : IJavaObject, IJavaPeerable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.ellevio.callback']/interface[@name='EllevioUserNotEligibleListener']/method[@name='onUserNotEligible' and count(parameter)=0]"
+		[Register ("onUserNotEligible", "()V", "GetOnUserNotEligibleHandler:Com.Ellevio.Callback.IEllevioUserNotEligibleListenerInvoker, Com.Ellevio")]
+		void OnUserNotEligible ();
+	}
+
 	/// <summary>
 	/// Wraps a Java object implementing this listener, so .NET code can invoke its
 	/// onUserNotEligible method through JNI.

@@ -1,0 +1,4 @@
+using System;
+
+delegate void _JniMarshal_PP_V (IntPtr jnienv, IntPtr klass);
+delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);
