@@ -74,6 +74,9 @@ namespace Java.Interop {
 
 		public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
 			members.Invoke (encodedMember, self.PeerReference.Handle, parameters, false);
+
+		public unsafe void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
+			members.Invoke (encodedMember, self.PeerReference.Handle, parameters, false);
 	}
 
 	public sealed class JniStaticMethods {
@@ -94,6 +97,36 @@ namespace Java.Interop {
 		{
 			var (name, signature) = JavaVM.Split (encodedMember);
 			return new JniObjectReference (JavaVM.NewRef (JavaVM.FindField (members.Class, name, signature, true).GetValue (null), false));
+		}
+	}
+
+	/// <summary>Adds and removes the handlers of a generated listener event, which one Implementor holds.</summary>
+	public static class EventHelper {
+		public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference? implementor, Func<TImplementor> creator,
+				Action<TInterface> setListener, Action<TImplementor> add)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			if (implementor?.Target is not TImplementor current) {
+				current = creator ();
+				implementor = new WeakReference (current, true);
+				setListener (current);
+			}
+			add (current);
+		}
+
+		/// <summary>Once the last handler is gone, the listener is unset and the Implementor let go.</summary>
+		public static void RemoveEventHandler<TInterface, TImplementor> (ref WeakReference? implementor, Func<TImplementor, bool> empty,
+				Action<TInterface> unsetListener, Action<TImplementor> remove)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			if (implementor?.Target is not TImplementor current)
+				return;
+			remove (current);
+			if (!empty (current))
+				return;
+			unsetListener (current);
+			implementor = null;
+			current.Dispose ();
 		}
 	}
 }

@@ -8,6 +8,12 @@ namespace Java.Lang {
 	public class Object : IJavaObject, IJavaPeerable, IDisposable {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
 
+		/// <summary>A .NET object that Java can call: its Java-side object is an instance of its Java callable wrapper.</summary>
+		public Object ()
+		{
+			SetHandle (JavaVM.NewRef (JavaVM.Allocate (JavaVM.CallableWrapper (GetType ())), false), JniHandleOwnership.TransferLocalRef);
+		}
+
 		public Object (IntPtr handle, JniHandleOwnership transfer)
 		{
 			if (handle != IntPtr.Zero)

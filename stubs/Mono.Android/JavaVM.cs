@@ -3,6 +3,7 @@
 // the local and global references of one table. Classes are found by their JNI name, by rule.
 using System.Collections;
 using System.Reflection;
+using System.Reflection.Emit;
 using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
 using Java.Interop;
@@ -11,7 +12,7 @@ namespace Android.Runtime {
 	/// <summary>A Java class: the Java-side .NET type and its JNI name.</summary>
 	sealed record JavaClass (Type Type, string Name);
 
-	static class JavaVM {
+	public static class JavaVM {
 		const BindingFlags Instance = BindingFlags.Public | BindingFlags.Instance;
 		const BindingFlags Static = BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy;
 
@@ -20,8 +21,17 @@ namespace Android.Runtime {
 		static readonly Dictionary<object, Java.Lang.Object> peers = new (ReferenceEqualityComparer.Instance);
 		static readonly Dictionary<Type, JavaClass> classes = new ();
 		static readonly List<MethodBase> methodIds = new ();
+		static readonly Dictionary<Type, JavaClass> callableWrappers = new ();
+		static readonly ModuleBuilder wrapperModule = AssemblyBuilder.DefineDynamicAssembly (new AssemblyName ("JavaCallableWrappers"), AssemblyBuilderAccess.Run)
+			.DefineDynamicModule ("JavaCallableWrappers");
 		static long lastHandle;
 		static Assembly[]? classPath;
+
+		/// <summary>The Java object behind a JNI handle, for code that plays the Java side (the SDK stand-in's service).</summary>
+		public static object? GetJavaObject (IntPtr handle) => Target (handle);
+
+		/// <summary>A new local reference to a Java object, as Java hands one to .NET.</summary>
+		public static IntPtr NewLocalRef (object? javaObject) => NewRef (javaObject, false);
 
 		internal static IntPtr NewRef (object? target, bool global)
 		{
@@ -93,7 +103,7 @@ namespace Android.Runtime {
 				"java/util/List" => typeof (IList),
 				"java/util/Map" => typeof (IDictionary),
 				_ when name [0] == '[' => TypeOf (name [1..])?.MakeArrayType (),
-				_ => FindType (name.Replace ('/', '.').Replace ('$', '+')),
+				_ => FindType (name.Replace ('/', '.').Replace ('$', '+')) ?? RegisteredPeer (name),
 			};
 			return type != null ? ClassOf (type) : throw new Java.Lang.NoClassDefFoundError (name);
 		}
@@ -105,10 +115,11 @@ namespace Android.Runtime {
 			_ => null,
 		};
 
-		// The class path: the assemblies loaded so far, then those in the application's folder.
+		// The class path: the assemblies loaded so far, then those in the application's folder. Callable
+		// wrappers are not on it: they are found through their .NET type.
 		static Type? FindType (string fullName)
 		{
-			foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies ().Concat (ClassPath ()))
+			foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic).Concat (ClassPath ()))
 				if (assembly.GetType (fullName) is Type type)
 					return type;
 			return null;
@@ -122,6 +133,80 @@ namespace Android.Runtime {
 					return null;
 				}
 			}).OfType<Assembly> ().ToArray ());
+
+		// A .NET type that Java knows by this name, through its Java callable wrapper.
+		static Type? RegisteredPeer (string name) =>
+			AppDomain.CurrentDomain.GetAssemblies ()
+				.Where (a => !a.IsDynamic && a.GetReferencedAssemblies ().Any (r => r.Name == typeof (JavaVM).Assembly.GetName ().Name))
+				.SelectMany (a => a.GetTypes ())
+				.FirstOrDefault (t => t.GetCustomAttribute<RegisterAttribute> (false) is { DoNotGenerateAcw: false } r && r.Name == name) is Type peer
+				? CallableWrapper (peer).Type : null;
+
+		/// <summary>
+		/// The Java callable wrapper of a .NET type, as the Android build generates it: a Java-side class named
+		/// by the type's [Register] that implements the Java interfaces of its registered .NET interfaces. A Java
+		/// call of one of their methods reaches the wrapper's .NET peer through CallPeer.
+		/// </summary>
+		internal static JavaClass CallableWrapper (Type peer)
+		{
+			lock (callableWrappers) {
+				if (callableWrappers.TryGetValue (peer, out var known))
+					return known;
+				var name = peer.GetCustomAttribute<RegisterAttribute> (false)?.Name ?? "mono/" + JniName (peer);
+				var interfaces = peer.GetInterfaces ().Select (i => i.GetCustomAttribute<RegisterAttribute> ()?.Name)
+					.OfType<string> ().Select (n => FindClass (n).Type).ToArray ();
+				var type = wrapperModule.DefineType (name.Replace ('/', '.'), TypeAttributes.Public | TypeAttributes.Sealed, typeof (object), interfaces);
+				var dispatch = type.DefineField ("dispatch", typeof (Action<object, int, object? []>), FieldAttributes.Public | FieldAttributes.Static);
+				var methods = interfaces.SelectMany (i => i.GetMethods ()).ToArray ();
+				for (int m = 0; m < methods.Length; m++) {
+					var parameters = methods [m].GetParameters ().Select (p => p.ParameterType).ToArray ();
+					var method = type.DefineMethod (methods [m].Name, MethodAttributes.Public | MethodAttributes.Virtual | MethodAttributes.Final
+						| MethodAttributes.HideBySig | MethodAttributes.NewSlot, typeof (void), parameters);
+					var il = method.GetILGenerator ();
+					il.Emit (OpCodes.Ldsfld, dispatch);
+					il.Emit (OpCodes.Ldarg_0);
+					il.Emit (OpCodes.Ldc_I4, m);
+					il.Emit (OpCodes.Ldc_I4, parameters.Length);
+					il.Emit (OpCodes.Newarr, typeof (object));
+					for (int p = 0; p < parameters.Length; p++) {
+						il.Emit (OpCodes.Dup);
+						il.Emit (OpCodes.Ldc_I4, p);
+						il.Emit (OpCodes.Ldarg, p + 1);
+						if (parameters [p].IsValueType)
+							il.Emit (OpCodes.Box, parameters [p]);
+						il.Emit (OpCodes.Stelem_Ref);
+					}
+					il.Emit (OpCodes.Callvirt, typeof (Action<object, int, object? []>).GetMethod ("Invoke")!);
+					il.Emit (OpCodes.Ret);
+					type.DefineMethodOverride (method, methods [m]);
+				}
+				var created = type.CreateType ();
+				created.GetField ("dispatch")!.SetValue (null, (Action<object, int, object? []>) ((self, m, args) => CallPeer (self, methods [m], args)));
+				return callableWrappers [peer] = ClassOf (created);
+			}
+		}
+
+		// As on a device: the .NET interface method registered under the Java method's name and signature names,
+		// in its connector, the Invoker's Get…Handler; its n_… delegate runs with JNI handles.
+		static void CallPeer (object self, MethodInfo javaMethod, object? [] args)
+		{
+			var peer = PeerOf (self) ?? throw new InvalidOperationException ($"No managed peer for {ClassOf (self.GetType ()).Name}.");
+			var signature = Signature (javaMethod);
+			var connector = peer.GetType ().GetInterfaces ().SelectMany (i => i.GetMethods ())
+				.Select (m => m.GetCustomAttribute<RegisterAttribute> ())
+				.First (r => r?.Name == javaMethod.Name && r.Signature == signature)!.Connector!.Split (':', 2);
+			var invoker = Type.GetType (connector [1], true)!;
+			var handler = (Delegate) invoker.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)!.Invoke (null, null)!;
+			var handles = args.Select (a => NewRef (a, false)).Prepend (NewRef (self, false)).ToArray ();
+			try {
+				handler.DynamicInvoke ([IntPtr.Zero, .. handles.Cast<object> ()]);
+			} catch (TargetInvocationException e) when (e.InnerException != null) {
+				ExceptionDispatchInfo.Throw (e.InnerException);
+			} finally {
+				foreach (var handle in handles)
+					DeleteRef (handle, false);
+			}
+		}
 
 		internal static JavaClass ClassOf (Type type)
 		{
