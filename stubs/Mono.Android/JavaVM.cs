@@ -20,6 +20,7 @@ namespace Android.Runtime {
 		static readonly Dictionary<IntPtr, (object Target, bool Global)> refs = new ();
 		static readonly Dictionary<object, Java.Lang.Object> peers = new (ReferenceEqualityComparer.Instance);
 		static readonly Dictionary<Type, JavaClass> classes = new ();
+		static readonly Dictionary<string, JavaClass> classesByName = new ();
 		static readonly List<MethodBase> methodIds = new ();
 		static readonly Dictionary<Type, JavaClass> callableWrappers = new ();
 		static readonly ModuleBuilder wrapperModule = AssemblyBuilder.DefineDynamicAssembly (new AssemblyName ("JavaCallableWrappers"), AssemblyBuilderAccess.Run)
@@ -97,6 +98,9 @@ namespace Android.Runtime {
 
 		internal static JavaClass FindClass (string name)
 		{
+			lock (gate)
+				if (classesByName.TryGetValue (name, out var found))
+					return found;
 			var type = name switch {
 				"java/lang/Object" => typeof (object),
 				"java/lang/String" => typeof (string),
@@ -105,7 +109,10 @@ namespace Android.Runtime {
 				_ when name [0] == '[' => TypeOf (name [1..])?.MakeArrayType (),
 				_ => FindType (name.Replace ('/', '.').Replace ('$', '+')) ?? RegisteredPeer (name),
 			};
-			return type != null ? ClassOf (type) : throw new Java.Lang.NoClassDefFoundError (name);
+			var c = type != null ? ClassOf (type) : throw new Java.Lang.NoClassDefFoundError (name);
+			lock (gate)
+				classesByName [name] = c;
+			return c;
 		}
 
 		static Type? TypeOf (string descriptor) => descriptor [0] switch {
