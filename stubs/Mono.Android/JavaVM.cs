@@ -272,9 +272,12 @@ namespace Android.Runtime {
 		internal static IntPtr MethodId (MethodBase method)
 		{
 			lock (gate) {
-				if (!methodIds.Contains (method))
+				int index = methodIds.IndexOf (method);
+				if (index < 0) {
+					index = methodIds.Count;
 					methodIds.Add (method);
-				return (IntPtr) (methodIds.IndexOf (method) + 1);
+				}
+				return (IntPtr) (index + 1);
 			}
 		}
 
