@@ -1,5 +1,6 @@
 // Stand-in for the Java.Interop part of the Xamarin.Android runtime (Mono.Android): the peer-member tables
 // through which the generated binding code calls Java, over the managed Java VM of JavaVM.cs.
+using System.Reflection;
 using System.Runtime.InteropServices;
 using Android.Runtime;
 
@@ -30,9 +31,10 @@ namespace Java.Interop {
 		public JniObjectReference PeerReference { get; }
 	}
 
-	/// <summary>The members of one Java class; its class is looked up by JNI name on first use.</summary>
+	/// <summary>The members of one Java class; its class is looked up by JNI name on first use, each method by its id once.</summary>
 	public class JniPeerMembers {
 		readonly string jniPeerTypeName;
+		readonly Dictionary<(string, bool), MethodBase> methods = new ();
 		JniType? jniPeerType;
 
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
@@ -54,8 +56,12 @@ namespace Java.Interop {
 
 		internal unsafe JniObjectReference Invoke (string encodedMember, IntPtr self, JniArgumentValue* parameters, bool isStatic)
 		{
-			var (name, signature) = JavaVM.Split (encodedMember);
-			var method = JavaVM.FindMethod (Class, name, signature, isStatic);
+			MethodBase? method;
+			lock (methods)
+				if (!methods.TryGetValue ((encodedMember, isStatic), out method)) {
+					var (name, signature) = JavaVM.Split (encodedMember);
+					methods [(encodedMember, isStatic)] = method = JavaVM.FindMethod (Class, name, signature, isStatic);
+				}
 			return new JniObjectReference (JavaVM.NewRef (JavaVM.Invoke (method, JavaVM.Target (self), parameters), false));
 		}
 	}
